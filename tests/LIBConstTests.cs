@@ -65,15 +65,15 @@ namespace nsSDJConstTests
             Assert.Equal("20240305", d.ToString(LIBConst.FMT_DATE2, ci));
             Assert.Equal("240305070809", d.ToString(LIBConst.FMT_FNAME_DATETIME_Y2, ci));
             Assert.Equal("202403", d.ToString(LIBConst.FMT_FNAME_YEARMONTH, ci));
+            string stamp = d.ToString(LIBConst.FMT_FNAME_DATETIME, ci);
+            Assert.Equal("20240305070809", stamp);
             string[][] exts = {
                 new[] { LIBConst.FNAME_EXT_CSV, LIBConst.FNAME_EXT_CSV_NODOT },
                 new[] { LIBConst.FNAME_EXT_INI, LIBConst.FNAME_EXT_INI_NODOT },
                 new[] { LIBConst.FNAME_EXT_LOG, LIBConst.FNAME_EXT_LOG_NODOT } };
             foreach (string[] ext in exts)
             {
-                string fname = d.ToString(LIBConst.FMT_FNAME_DATETIME, ci) + ext[0];
-                Assert.Equal("20240305070809" + ext[0], fname);
-                Assert.Equal(ext[0], Path.GetExtension(fname));
+                Assert.Equal(ext[0], Path.GetExtension(stamp + ext[0]));
                 Assert.Equal("." + ext[1], ext[0]);
             }
         }
