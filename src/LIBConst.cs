@@ -205,10 +205,10 @@ namespace nsSDJConst
         public const uint UCNT_BASECLOCK = 50000;//ユニバーサルカウンタのベースクロック:50KHz
         /// <summary>
         /// This is the period of one count at the base clock as code here uses it. Converting
-        /// counts to time multiplies by this value, so 200 counts give 200 × 5 = 1000 ms; change it
+        /// counts to time multiplies by this value, so 200 counts give 200 × 0.02 = 4 ms; change it
         /// only together with UCNT_BASECLOCK.
         /// </summary>
-        public const double UCNT_BASECLOCK_MS = 5;//ユニバーサルカウンタのベースクロック:5ms
+        public const double UCNT_BASECLOCK_MS = 0.02;//ユニバーサルカウンタのベースクロック:0.02ms
         #endregion ＳＤＪFBI-UCNTカウンタ
         //
         //ＡＳＣＩＩ制御文字

@@ -102,7 +102,7 @@ namespace nsSDJConstTests
         [Fact]
         public void CounterAndSliderLimits()
         {
-            Assert.Equal(1000.0, 200 * LIBConst.UCNT_BASECLOCK_MS);
+            Assert.Equal(1000.0, LIBConst.UCNT_BASECLOCK * LIBConst.UCNT_BASECLOCK_MS, 9);
             Assert.NotEqual(LIBConst.MAX_SLIDER_INITIALSPEED, LIBConst.MAX_SLIDER_INITIALSPEED_ORIENTAL);
             Assert.NotEqual(LIBConst.MAX_SLIDER_SPEED, LIBConst.MAX_SLIDER_SPEED_ORIENTAL);
             Assert.NotEqual(LIBConst.MAX_SLIDER_ACCELERATION, LIBConst.MAX_SLIDER_ACCELERATION_ORIENTAL);
