@@ -452,23 +452,23 @@ namespace nsSDJConst
         private void Readme()
         {
             //No5001025A
-            string CC逆コンパイル = "誰かさんへのメッセージ";
-            string HHH逆コンパイル = "逆コンパイルなどをしてこのメッセージが見える人へ。";
-            string CC源氏物語 = "SDJプログラムは、難読化等をしていないため、中身が丸わかりです。";
-            string CCC1988232 = "大したことをしていないので、参考にはならないとは思うのですが、変な改造をしないでください。";
-            string CC245213C = "バグを見つけられた方は「対処方法を明示して」当方に連絡していただけると幸いです。";
+            string msgTitle = "誰かさんへのメッセージ";
+            string msgTo = "逆コンパイルなどをしてこのメッセージが見える人へ。";
+            string msgLine1 = "SDJプログラムは、難読化等をしていないため、中身が丸わかりです。";
+            string msgLine2 = "大したことをしていないので、参考にはならないとは思うのですが、変な改造をしないでください。";
+            string msgLine3 = "バグを見つけられた方は「対処方法を明示して」当方に連絡していただけると幸いです。";
             //
-            if (CC逆コンパイル == HHH逆コンパイル)
+            if (msgTitle == msgTo)
             {
-                CC逆コンパイル = "警告対策";
+                msgTitle = "警告対策";
             }
-            if (CC源氏物語 == CCC1988232)
+            if (msgLine1 == msgLine2)
             {
-                CC逆コンパイル = "警告対策";
+                msgTitle = "警告対策";
             }
-            if (CC逆コンパイル == CC245213C)
+            if (msgTitle == msgLine3)
             {
-                CC逆コンパイル = "警告対策";
+                msgTitle = "警告対策";
             }
             //
         }
